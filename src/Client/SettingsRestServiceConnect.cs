@@ -5,7 +5,6 @@ using ZENMETRA.Platform.Services.Client.Resource;
 using ZENMETRA.Services.Settings.Contracts.Constants;
 using ZENMETRA.Services.Settings.Contracts.RestServiceHost;
 using System;
-using static ZENMETRA.Platform.Services.Client.Utils.NWcfUtils;
 
 namespace ZENMETRA.Services.Settings.Contracts.Client
 {

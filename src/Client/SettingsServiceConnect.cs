@@ -1,7 +1,5 @@
 using ZENMETRA.Common.Utils.Settings;
 using ZENMETRA.Platform.Services.Client.Base;
-using ZENMETRA.Platform.Services.Client.Utils.NWcfUtils;
-using ZENMETRA.Platform.Services.Client.RestSvc;
 using ZENMETRA.Platform.Services.Client.Resource;
 using ZENMETRA.Services.Settings.Contracts.Proxies;
 using ZENMETRA.Services.Settings.Contracts.Proxies.Interface;

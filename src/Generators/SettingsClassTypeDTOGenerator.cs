@@ -5,7 +5,12 @@ using ZENMETRA.Common.Types.Settings;
 using System.Reflection;
 using ZENMETRA.Common.Utils.Extensions;
 using System.Xml.Serialization;
-using ZENMETRA.Common.Utils.Xml;
+using SettingsClassPropertyTypes = ZENMETRA.Common.Types.Settings.SettingsClassPropertyTypes;
+using NSettingAttribute = ZENMETRA.Common.Types.Settings.NSettingAttribute;
+using EnumNameValueDTO = ZENMETRA.Common.Types.Settings.EnumNameValueDTO;
+using NSettingsDisplayNameAttribute = ZENMETRA.Common.Types.Settings.NSettingsDisplayNameAttribute;
+using NSettingsCategoryAttribute = ZENMETRA.Common.Types.Settings.NSettingsCategoryAttribute;
+using NSettingsDescriptionAttribute = ZENMETRA.Common.Types.Settings.NSettingsDescriptionAttribute;
 using ZENMETRA.Services.Settings.Contracts.ServiceHost;
 
 namespace ZENMETRA.Services.Settings.Contracts.Generators

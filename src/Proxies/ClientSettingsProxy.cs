@@ -10,7 +10,6 @@ using System.Linq;
 using ZENMETRA.Services.Settings.Contracts.Resources;
 using ZENMETRA.Services.Settings.Contracts.Client;
 using ZENMETRA.Services.Settings.Contracts.ServiceHost;
-using ZENMETRA.Common.Utils.NSecurity;
 using ZENMETRA.Common.Types.Patterns;
 using ZENMETRA.Platform.Services.Client.Base;
 using ZENMETRA.Services.Settings.Contracts.Constants;
@@ -18,7 +17,8 @@ using ZENMETRA.Services.Settings.Contracts.Exceptions;
 using ZENMETRA.Common.Attributes;
 using System.Timers;
 using System.IO;
-using ZENMETRA.Common.Types.Settings.Globals;
+using NGlobalSettings = ZENMETRA.Common.Types.Settings.Globals.NGlobalSettings;
+using NSettingAttribute = ZENMETRA.Common.Types.Settings.NSettingAttribute;
 using ZENMETRA.Services.Settings.Contracts.Proxies.Interface;
 
 namespace ZENMETRA.Services.Settings.Contracts.Proxies
