@@ -2,10 +2,12 @@ using ZENMETRA.Common.Utils.Extensions;
 using ZENMETRA.Services.Settings.Contracts.ServiceHost;
 using ZENMETRA.Services.Settings.Contracts.Proxies.Interface;
 using System;
+using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using ZENMETRA.Common.Utils.Serialization;
+using ZENMETRA.Services.Settings.Contracts.Constants;
+using ZENMETRA.Services.Settings.Contracts.Proxies;
 
 namespace ZENMETRA.Services.Settings.Contracts.Client
 {
@@ -188,7 +190,8 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
 
                 if (settingsDTO.Assigned())
                 {
-                    globalSettings = NSerializer.JSONSimple.Deserialize<NGlobalSettings>(settingsDTO.Setting);
+                    // Proxies save the global settings encrypted with the public key.
+                    globalSettings = settingsDTO.Setting.DeserializeSettings<NGlobalSettings>(StringConstants.PublicKey);
                 }
 
                 return new GlobalSettingsResponse
@@ -353,19 +356,20 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
         }
 
         /// <summary>
-        /// Returns the current values unconditionally; callers compare the row versions themselves
-        /// to detect a change.
+        /// Returns the current values when their row version differs from the request's, and no
+        /// payload when it is unchanged.
         /// </summary>
         public GetSettingResponse CheckSettingsChanged(CheckSettingsChangedRequest request)
         {
             try
             {
                 var resp = this.GetSettings(request);
+                bool changed = !StructuralComparisons.StructuralEqualityComparer.Equals(resp.AppSettingsRowVersion, request.RowVersion);
 
                 return new GetSettingResponse
                 {
-                    AppSettings = resp.AppSettings,
-                    AppSettingsRowVersion = resp.AppSettingsRowVersion,
+                    AppSettings = changed ? resp.AppSettings : null,
+                    AppSettingsRowVersion = changed ? resp.AppSettingsRowVersion : null,
                     CallStatus = NServiceCallStatus.OK,
                     GlobalSettings = resp.GlobalSettings,
                     GlobalSettingsRowVersion = resp.GlobalSettingsRowVersion

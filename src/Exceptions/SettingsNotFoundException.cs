@@ -20,12 +20,11 @@ namespace ZENMETRA.Services.Settings.Contracts.Exceptions
 
         }
 
-        /// <summary>
-        /// The message is formatted from the type name and version, but neither property is set.
-        /// </summary>
         public SettingsNotFoundException(string typeName, string version)
             : base(string.Format(Translator.Translate(ContentEnum.SettingsNotFound), typeName, version))
         {
+            SettingsTypeName = typeName;
+            SettingsVersion = version;
 
         }
     }

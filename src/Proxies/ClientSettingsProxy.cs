@@ -151,9 +151,9 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
         {
             string preffix = NAppSettings.ReadSetting(idPrefix, string.Empty);
             string suffix = NAppSettings.ReadSetting(idSuffix, string.Empty);
-            // Suffix goes first and prefix last here, the reverse of GetVersion. With IdSuffix
-            // "A", GetId() "x" and IdPrefix "B", the id is "AxB".
-            return string.Format(versionFormat, suffix, GetId(), preffix);
+            // Prefix first and suffix last, as in GetVersion. With IdPrefix "B", GetId() "x" and
+            // IdSuffix "A", the id is "BxA".
+            return string.Format(versionFormat, preffix, GetId(), suffix);
         }
 
         public virtual string GetVersion()
@@ -558,10 +558,9 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
             if (CommonExtensions.NotAssigned(instance)) instance = new TSettings();
             Type type = instance.GetType();
             PropertyInfo[] props = type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty);
-            // Requires a grandparent base type and skips arrays, so direct object or value-type
-            // children such as primitives and strings are not walked.
+            // Primitives, strings and arrays are not walked.
             if (CommonExtensions.Assigned(props) && props.Count() > 0
-                && CommonExtensions.Assigned(type.BaseType.BaseType)
+                && !type.IsPrimitive && type != typeof(string)
                 && type.BaseType != typeof(Array))
             {
                 ReadSettingsFromConfig(instance, props);

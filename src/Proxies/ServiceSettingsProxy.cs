@@ -62,6 +62,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 			{
 				if ( !SettingsSource.CheckIfConnected() )
 				{
+					CheckService();
 					if ( !SettingsSource.CheckIfConnected() )
 					{
 						return;
@@ -77,7 +78,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 					var global_instance = new ZENMETRA.Common.Types.Settings.Globals.NGlobalSettings();
 					if ( copyFromPreviousVersion )
 					{
-						var _prevGlobalSettings = Internal_GetPreviousVersion<ZENMETRA.Common.Types.Settings.Globals.NGlobalSettings>( null );
+						var _prevGlobalSettings = Internal_GetPreviousVersion<ZENMETRA.Common.Types.Settings.Globals.NGlobalSettings>( new Guid[] { Guid.Empty } );
 						if ( _prevGlobalSettings.Assigned() )
 							global_instance = _prevGlobalSettings;
 					}

@@ -13,15 +13,15 @@ namespace ZENMETRA.Common.Localization
 {
     public enum LanguageTypeEnum : byte
     {
-        [NLanguageCultureName("tr-TR")]
+        [NLanguageCultureName("tr")]
         Turkish = 0,
-        [NLanguageCultureName("en-US")]
+        [NLanguageCultureName("en")]
         English = 1,
-        [NLanguageCultureName("ru-RU")]
+        [NLanguageCultureName("ru")]
         Russian = 2,
-        [NLanguageCultureName("az-Latn-AZ")]
+        [NLanguageCultureName("az-Latn")]
         AzeriLatin = 3,
-        [NLanguageCultureName("az-Cyrl-AZ")]
+        [NLanguageCultureName("az-Cyrl")]
         AzeriCyrl = 4,
     }
 }
