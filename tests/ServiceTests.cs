@@ -40,12 +40,12 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         }
 
         /// <summary>Starts the stand-in on a free port, runs the test, stops it.</summary>
-        static void WithStandIn(Action<SettingsServiceStandIn, string, string> test, string baseAddress = null, string path = "")
+        static void WithStandIn(Action<string, string> test, string baseAddress = null, string path = "")
         {
             baseAddress = (baseAddress ?? FreeBaseAddress()) + path;
             var service = new SettingsServiceStandIn(baseAddress + "/SettingsService", baseAddress + "/SettingsRestService");
             service.Start();
-            try { test(service, baseAddress + "/SettingsService", baseAddress + "/SettingsRestService"); }
+            try { test(baseAddress + "/SettingsService", baseAddress + "/SettingsRestService"); }
             finally
             {
                 service.Stop();
@@ -90,7 +90,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         [Fact]
         public void SettingsServiceConnectRunsEveryOperationAgainstTheService()
         {
-            WithStandIn((service, address, restAddress) =>
+            WithStandIn((address, restAddress) =>
             {
                 SettingsServiceConnect.SetEndPointAddress(address);
                 var client = SettingsServiceConnect.Instance();
@@ -156,7 +156,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
             SettingsServiceConnect.SetEndPointAddress(null);
             SettingsRestServiceConnect.SetEndPointAddress(null);
 
-            WithStandIn((service, address, restAddress) =>
+            WithStandIn((address, restAddress) =>
             {
                 WithAppSettings(() =>
                 {
@@ -170,7 +170,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
             });
 
             string baseAddress = FreeBaseAddress();
-            WithStandIn((service, address, restAddress) =>
+            WithStandIn((address, restAddress) =>
             {
                 WithAppSettings(() =>
                 {
@@ -184,7 +184,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         [Fact]
         public void AProxyReadsAndChangesItsSettingsThroughTheService()
         {
-            WithStandIn((service, address, restAddress) => WithAppSettings(() =>
+            WithStandIn((address, restAddress) => WithAppSettings(() =>
             {
                 var proxy = ServiceProxy.Instance();
                 Assert.IsType<SettingsServiceConnect>(proxy.SettingsSource);
@@ -199,7 +199,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         [Fact]
         public void SecureSettingsComeBackOpenedWithTheirKey()
         {
-            WithStandIn((service, address, restAddress) =>
+            WithStandIn((address, restAddress) =>
             {
                 SettingsServiceConnect.SetEndPointAddress(address);
                 SettingsServiceConnect.Instance().GenerateAndSaveSettings(Save(TestApp.Id, new NamedSettings { Name = "secure" }, "rest-key"));
@@ -216,7 +216,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         [Fact]
         public void TheGeneratedClientsCallTheService()
         {
-            WithStandIn((service, address, restAddress) =>
+            WithStandIn((address, restAddress) =>
             {
                 var binding = new BasicHttpBinding();
                 var client = new SettingsServiceClient(binding, new EndpointAddress(address));
@@ -237,7 +237,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         [Fact]
         public void OfflineTheProxyReadsTheLocalCopyOnlyWhenAllowed()
         {
-            WithStandIn((service, address, restAddress) => WithAppSettings(() =>
+            WithStandIn((address, restAddress) => WithAppSettings(() =>
             {
                 var proxy = OfflineProxy.Instance();
                 proxy.SaveSettings(new OfflineSettings { Name = "saved" });
