@@ -186,10 +186,10 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
             source.GenerateAndSaveSettings(Save("1", null));
             var groups = source.GetAllSettingsGroups();
             Assert.Equal(NServiceCallStatus.Error, groups.CallStatus);
-            Assert.False(string.IsNullOrEmpty(groups.CallStatusStr));
+            Assert.False(string.IsNullOrEmpty(groups.CallStatusText));
             var update = source.UpdateSettings(null);
             Assert.Equal(NServiceCallStatus.Error, update.CallStatus);
-            Assert.False(string.IsNullOrEmpty(update.CallStatusStr));
+            Assert.False(string.IsNullOrEmpty(update.CallStatusText));
         }
     }
 }

@@ -39,6 +39,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         [NSetting(SerializeName = "read.timeout")]
         public int Timeout { get; set; }
         public Endpoint Endpoint { get; set; } = new Endpoint();
+        public List<string> Tags { get; set; } = new List<string> { "a" };
     }
     public class AffixSettings : NamedSettings { }
     public class ConfigOnlySettings : NamedSettings { }
@@ -155,6 +156,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
             Assert.Equal(5, settings.Limit);
             Assert.Equal(30, settings.Timeout);
             Assert.Equal("config-host", settings.Endpoint.Host);
+            Assert.Equal(new[] { "a" }, settings.Tags);
             Assert.Same(settings, proxy.Getsettings());
             Assert.Equal(SettingsLocationType.FromService, proxy.SettingsLocation());
 

@@ -97,13 +97,16 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
                 Assert.True(((ISettingsSourceProvider)client).CheckIfConnected());
                 var request = TestApp.Request(TestApp.Id, "1", "v1");
 
-                Assert.True(client.GenerateAndSaveSettings(Save(TestApp.Id, new NamedSettings { Name = "a" }, StringConstants.PublicKey)).IsConfigured);
+                var save = Save(TestApp.Id, new NamedSettings { Name = "a" }, StringConstants.PublicKey);
+                save.FormLibraries = new[] { new FormLibraryDTO { FileName = "form.dll", FileContent = new byte[] { 1 } } };
+                Assert.True(client.GenerateAndSaveSettings(save).IsConfigured);
                 var global = Save(Guid.Empty, new NGlobalSettings { CloudControlServiceAddr = "cloud" }, StringConstants.PublicKey);
                 global.Id = null;
                 client.GenerateAndSaveSettings(global);
                 Assert.Equal("a", client.GetSettings(request).AppSettings.DeserializeSettings<NamedSettings>(StringConstants.PublicKey).Name);
                 Assert.Equal("<x/>", client.GetSettingsWithMetadata(request).AppSettingsWithMetaData);
                 Assert.Equal("<x/>", client.GetSettingsTypeXML(request).SettingTypeXML);
+                Assert.Equal(new byte[] { 1 }, client.GetSettingsLibrary(request).FormLibraries.Single(l => l.FileName == "form.dll").FileContent);
                 Assert.Equal("cloud", client.GetGlobalSettings(new GetGlobalSettingsRequest { Version = "v1" }).GlobalSettings.CloudControlServiceAddr);
 
                 var update = new UpdateSettingsRequest { AppId = TestApp.Id, Id = "1", Version = "v1", Settings = "{\"Name\":\"b\"}" };

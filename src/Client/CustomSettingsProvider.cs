@@ -75,7 +75,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 {
                     CallStatus = NServiceCallStatus.Error,
                     IsConfigured = false,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
         }
@@ -112,7 +112,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return new NServiceCallResult
                 {
                     CallStatus = NServiceCallStatus.Error,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
         }
@@ -136,7 +136,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return new NServiceCallResult
                 {
                     CallStatus = NServiceCallStatus.Error,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
         }
@@ -173,7 +173,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return new GetSettingResponse
                 {
                     CallStatus = NServiceCallStatus.Error,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
         }
@@ -207,7 +207,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return new GlobalSettingsResponse
                 {
                     CallStatus = NServiceCallStatus.Error,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
         }
@@ -240,7 +240,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return new SettingsTypeXmlResponse
                 {
                     CallStatus = NServiceCallStatus.Error,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
 
@@ -294,7 +294,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return new SettingsResponse
                 {
                     CallStatus = NServiceCallStatus.Error,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
         }
@@ -341,7 +341,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return new GetSettingsGroupsResponse
                 {
                     CallStatus = NServiceCallStatus.Error,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
         }
@@ -381,7 +381,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return new GetSettingResponse
                 {
                     CallStatus = NServiceCallStatus.Error,
-                    CallStatusStr = ex.Message
+                    CallStatusText = ex.Message
                 };
             }
         }

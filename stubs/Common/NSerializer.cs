@@ -11,6 +11,9 @@ namespace ZENMETRA.Common.Utils.Serialization
 
     public class NJsonSerializer
     {
+        // Replace: a list that the constructor fills gets the stored items, not the stored items added to its own.
+        private static readonly JsonSerializerSettings ReadSettings = new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace };
+
         public string Serialize(object value)
         {
             return JsonConvert.SerializeObject(value);
@@ -18,12 +21,12 @@ namespace ZENMETRA.Common.Utils.Serialization
 
         public T Deserialize<T>(string json)
         {
-            return JsonConvert.DeserializeObject<T>(json);
+            return JsonConvert.DeserializeObject<T>(json, ReadSettings);
         }
 
         public object Deserialize(string json, Type type)
         {
-            return JsonConvert.DeserializeObject(json, type);
+            return JsonConvert.DeserializeObject(json, type, ReadSettings);
         }
     }
 }

@@ -2,6 +2,7 @@
 // ISettingsService and ISettingsRestService over BasicHttpBinding (Mono can't carry the REST contract
 // over WebHttpBinding) on 127.0.0.1, from an in-memory store that hands on to CustomSettingsProvider.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.ServiceModel;
@@ -19,6 +20,7 @@ namespace ZENMETRA.Services.Settings.StandIn
     public class SettingsServiceStandIn : ISettingsService, Rest.ISettingsRestService
     {
         private readonly CustomSettingsProvider store = new CustomSettingsProvider();
+        private readonly ConcurrentDictionary<string, FormLibraryDTO[]> formLibraries = new ConcurrentDictionary<string, FormLibraryDTO[]>();
         private readonly string serviceAddress;
         private readonly string restServiceAddress;
         private ServiceHost host;
@@ -63,15 +65,30 @@ namespace ZENMETRA.Services.Settings.StandIn
         public PingResponse Ping(PingRequest request) => new PingResponse(Ok());
         public GlobalSettingsResponse GetGlobalSettings(GetGlobalSettingsRequest request) => store.GetGlobalSettings(request);
         public GetSettingResponse GetSettings(GetSettingsRequest request) => store.GetSettings(request);
-        public SaveSettingsResponse GenerateAndSaveSettings(SaveSettingsRequest request) => store.GenerateAndSaveSettings(request);
         public NServiceCallResult UpdateSettings(UpdateSettingsRequest request) => store.UpdateSettings(request);
         public NServiceCallResult DeleteSettings(DeleteSettingsRequest request) => store.DeleteSettings(request);
         public SettingsTypeXmlResponse GetSettingsTypeXML(GetSettingsRequest request) => store.GetSettingsTypeXML(request);
-        public SettingsLibraryResponse GetSettingsLibrary(GetSettingsRequest request) => store.GetSettingsLibrary(request);
         public SettingsResponse GetAllSettings(SearchSettingsRequest request) => store.GetAllSettings(request);
         public GetSettingsGroupsResponse GetAllGroups() => store.GetAllSettingsGroups();
         public CheckSrvStatusResponse CheckServiceStatus(CheckServiceStatusRequest request) => store.CheckServiceStatus(request);
         public GetSettingResponse CheckSettingsChanged(CheckSettingsChangedRequest request) => store.CheckSettingsChanged(request);
+
+        /// <summary>Saves the settings and keeps the request's form libraries by app, id and version.</summary>
+        public SaveSettingsResponse GenerateAndSaveSettings(SaveSettingsRequest request)
+        {
+            SaveSettingsResponse response = store.GenerateAndSaveSettings(request);
+            if (response.CallStatus == NServiceCallStatus.OK) formLibraries[LibraryKey(request)] = request.FormLibraries;
+            return response;
+        }
+
+        /// <summary>The form libraries saved last for the app, id and version; the in-memory source keeps none.</summary>
+        public SettingsLibraryResponse GetSettingsLibrary(GetSettingsRequest request)
+        {
+            formLibraries.TryGetValue(LibraryKey(request), out FormLibraryDTO[] saved);
+            return new SettingsLibraryResponse { CallStatus = NServiceCallStatus.OK, FormLibraries = saved };
+        }
+
+        private static string LibraryKey(GetSettingsRequest request) => request.AppId + "|" + request.Id + "|" + request.Version;
 
         /// <summary>The stored settings, with the class XML they were saved with as their metadata.</summary>
         public GetSettingResponse GetSettingsWithMetadata(GetSettingsRequest request)
