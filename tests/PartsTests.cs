@@ -139,7 +139,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
             var source = new CustomSettingsProvider();
             var saved = source.GenerateAndSaveSettings(Save("1", "g"));
             Assert.True(saved.IsConfigured);
-            source.GenerateAndSaveSettings(Save("2", "h"));
+            source.GenerateAndSaveSettings(Save("2", null));
             source.GenerateAndSaveSettings(new SaveSettingsRequest { AppId = Guid.Empty, Id = "1", Version = "v1", Settings = "global", GroupName = "g" });
             var request = TestApp.Request(App, "1", "v1");
 
@@ -161,7 +161,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
             Assert.Equal("1", source.GetAllSettings(new SearchSettingsRequest { AppIdList = new[] { App }, DisplayNameSubstring = "y 1" }).SettingDTOs.Single().Id);
             Assert.Equal(2, source.GetAllSettings(new SearchSettingsRequest { GroupNameSubstring = "g", VersionSubstring = "v" }).SettingDTOs.Length);
             Assert.Empty(source.GetAllSettings(new SearchSettingsRequest { VersionSubstring = "v2" }).SettingDTOs);
-            Assert.Equal(new[] { "g", "h" }, source.GetAllSettingsGroups().Groups.Select(g => g.Name).OrderBy(n => n));
+            Assert.Equal(new[] { "", "g" }, source.GetAllSettingsGroups().Groups.Select(g => g.Name).OrderBy(n => n));
             Assert.True(source.CheckServiceStatus(new CheckServiceStatusRequest()).IsAlive);
             Assert.Equal(NServiceCallStatus.OK, source.GetSettingsServiceSettings().CallStatus);
             Assert.Null(source.GetSettingsLibrary(request));
@@ -183,10 +183,6 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         public void FailuresComeBackAsErrorResponsesWithTheMessage()
         {
             var source = new CustomSettingsProvider();
-            source.GenerateAndSaveSettings(Save("1", null));
-            var groups = source.GetAllSettingsGroups();
-            Assert.Equal(NServiceCallStatus.Error, groups.CallStatus);
-            Assert.False(string.IsNullOrEmpty(groups.CallStatusText));
             var update = source.UpdateSettings(null);
             Assert.Equal(NServiceCallStatus.Error, update.CallStatus);
             Assert.False(string.IsNullOrEmpty(update.CallStatusText));

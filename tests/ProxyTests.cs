@@ -40,6 +40,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         public int Timeout { get; set; }
         public Endpoint Endpoint { get; set; } = new Endpoint();
         public List<string> Tags { get; set; } = new List<string> { "a" };
+        public DateTime Since { get; set; }
     }
     public class AffixSettings : NamedSettings { }
     public class ConfigOnlySettings : NamedSettings { }
@@ -75,6 +76,14 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
     {
         protected override List<FormLibraryDTO> GetFormLibraries() =>
             new List<FormLibraryDTO> { new FormLibraryDTO { FileName = "ZENMETRA.Services.Settings.Contracts.dll", FileContent = new byte[] { 1 } } };
+    }
+
+    /// <summary>Answers not connected until Connect is called.</summary>
+    public class LateConnectingProvider : CustomSettingsProvider, ISettingsSourceProvider
+    {
+        bool connected;
+        public new void Connect(string connString = null) => connected = true;
+        public new bool CheckIfConnected() => connected;
     }
 
     /// <summary>Keeps the last save request that passes through the in-memory source.</summary>
@@ -131,6 +140,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
         public void CheckAndInitializeSettingsSavesTheGlobalAndAppDefaults()
         {
             var proxy = InitProxy.Instance();
+            proxy.SettingsSource = new LateConnectingProvider();
             proxy.CheckAndInitializeSettings();
             Assert.Equal("default", proxy.Settings.Name);
             Assert.Equal(8080, proxy.Settings.Port);
@@ -311,6 +321,9 @@ namespace ZENMETRA.Services.Settings.Contracts.Tests
             TestApp.WaitFor(() => appCompleted && globalCompleted);
             Assert.Equal("changed", proxy.Settings.Name);
             Assert.Equal("changed", proxy.GlobalSettings.CloudControlServiceAddr);
+            // The refreshed values keep their config overrides.
+            Assert.Equal(1234, proxy.Settings.Port);
+            Assert.True(proxy.GlobalSettings.UseCloudControlService);
             Thread.Sleep(1500);
             Assert.Equal(1, appChanges);
             Assert.Equal(1, globalChanges);

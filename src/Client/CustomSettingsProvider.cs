@@ -19,10 +19,10 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
     {
         private ConcurrentDictionary<string, SettingsInfoDTO> settingsDict = new ConcurrentDictionary<string, SettingsInfoDTO>();
         /// <summary>
-        /// Fields are joined with underscores, so an id or version that itself contains an
-        /// underscore can produce the same key as a different triple.
+        /// Fields are joined with underscores; the id's length comes before it, so an id or version
+        /// that itself contains an underscore can't produce the key of a different triple.
         /// </summary>
-        private const string keyFormat = "{0}_{1}_{2}";
+        private const string keyFormat = "{0}_{1}_{2}_{3}";
 
         public CustomSettingsProvider()
         {
@@ -55,14 +55,14 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
 
                 SettingsInfoDTO res = null;
                 var key = this.Key(request.AppId, request.Id, request.Version);
-                // The check-then-remove-then-add is not atomic; a concurrent save on the same key
-                // can leave either value, and TryAdd then fails silently.
+                // The check-then-remove is not atomic, so the indexer sets the value even when a
+                // concurrent save on the same key added one in between; the last save wins.
                 if (settingsDict.ContainsKey(key))
                 {
                     settingsDict.TryRemove(key, out res);
                 }
 
-                settingsDict.TryAdd(key, settingsInfo);
+                settingsDict[key] = settingsInfo;
 
                 return new SaveSettingsResponse {
                     CallStatus = NServiceCallStatus.OK,
@@ -93,12 +93,16 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
 
                 if (settingsDTO.Assigned())
                 {
-                    settingsDTO.Setting = request.Settings;
-                    // The row version is four bytes holding a 32-bit counter, for example bytes of
-                    // 3 become bytes of 4; at int.MaxValue the increment wraps to a negative value
-                    // unchecked.
-                    var rwVer = BitConverter.ToInt32(settingsDTO.RowVersion, 0);
-                    settingsDTO.RowVersion = BitConverter.GetBytes(rwVer + 1);
+                    // Locked so that concurrent updates of one entry each count.
+                    lock (settingsDTO)
+                    {
+                        settingsDTO.Setting = request.Settings;
+                        // The row version is four bytes holding a 32-bit counter, for example bytes of
+                        // 3 become bytes of 4; at int.MaxValue the increment wraps to a negative value
+                        // unchecked.
+                        var rwVer = BitConverter.ToInt32(settingsDTO.RowVersion, 0);
+                        settingsDTO.RowVersion = BitConverter.GetBytes(rwVer + 1);
+                    }
                 }
 
                 return new NServiceCallResult
@@ -266,16 +270,16 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                             continue;
                     }
 
-                    if (request.DisplayNameSubstring.Assigned() && !item.DisplayName.Contains(request.DisplayNameSubstring))
+                    if (request.DisplayNameSubstring.Assigned() && !(item.DisplayName ?? string.Empty).Contains(request.DisplayNameSubstring))
                         continue;
 
-                    if (request.GroupNameSubstring.Assigned() && !item.GroupName.Contains(request.GroupNameSubstring))
+                    if (request.GroupNameSubstring.Assigned() && !(item.GroupName ?? string.Empty).Contains(request.GroupNameSubstring))
                         continue;
 
-                    if (request.IdSubstring.Assigned() && !item.Id.Contains(request.IdSubstring))
+                    if (request.IdSubstring.Assigned() && !(item.Id ?? string.Empty).Contains(request.IdSubstring))
                         continue;
 
-                    if (request.VersionSubstring.Assigned() && !item.Version.Contains(request.VersionSubstring))
+                    if (request.VersionSubstring.Assigned() && !(item.Version ?? string.Empty).Contains(request.VersionSubstring))
                         continue;
 
 
@@ -313,16 +317,17 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 int idx = 1;
                 foreach (var setting in settingsDict.Values)
                 {
-                    // A null GroupName makes ContainsKey throw, which fails the whole call.
-                    if (!dict.ContainsKey(setting.GroupName))
+                    // Settings saved without a group name share the group with the empty name.
+                    var groupName = setting.GroupName ?? string.Empty;
+                    if (!dict.ContainsKey(groupName))
                     {
                         var grp = new SettingsGroupDTO()
                         {
                             Id = idx,
-                            Name = setting.GroupName,
+                            Name = groupName,
                         };
 
-                        dict.Add(setting.GroupName, grp);
+                        dict.Add(groupName, grp);
                         result.Add(grp);
 
                         idx++;
@@ -454,7 +459,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
             if (version.NotAssigned())
                 version = string.Empty;
 
-            return string.Format(keyFormat, appId.ToString(), id, version);
+            return string.Format(keyFormat, appId.ToString(), id.Length, id, version);
         }
     }
 }

@@ -558,9 +558,10 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
             if (CommonExtensions.NotAssigned(instance)) instance = new TSettings();
             Type type = instance.GetType();
             PropertyInfo[] props = type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty);
-            // Primitives, strings and arrays are not walked.
+            // Value types (a copy, and DateTime.Date is a DateTime again), strings and arrays are
+            // not walked.
             if (CommonExtensions.Assigned(props) && props.Count() > 0
-                && !type.IsPrimitive && type != typeof(string)
+                && !type.IsValueType && type != typeof(string)
                 && type.BaseType != typeof(Array))
             {
                 ReadSettingsFromConfig(instance, props);
@@ -652,12 +653,13 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
                     rowVersion = item.Value.RowVersion;
                     newSettings = CheckNewSettingsAvailable<T>(GetAppId(), item.Key, ref rowVersion);
                     if (CommonExtensions.NotAssigned(newSettings)) continue;
+                    // Config entries override the new values, as on a normal load.
+                    ReadSettingsFromConfig(newSettings);
                     item.Value.RowVersion = rowVersion;
                     AppSettingsChangeEventArgs args = new AppSettingsChangeEventArgs(item.Key, item.Value.Settings, newSettings);
                     OnAppSettingsChanged(args);
-                    // Overwritten on each item, so only the last changed item decides whether the
-                    // completed event fires.
-                    appChange = args.SettingsUpdated;
+                    // Any changed item that a handler marked as updated fires the completed event.
+                    appChange |= args.SettingsUpdated;
                     //set new value only if refresh is checked by programmer
                     if (args.RefreshOld) item.Value.Settings = newSettings;
                 }
@@ -667,6 +669,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
                 rowVersion = _globalSettingsRowVersion;
                 NGlobalSettings newGlobalSettings = CheckNewSettingsAvailable<NGlobalSettings>(Guid.Empty, null, ref rowVersion);
                 if (CommonExtensions.NotAssigned(newGlobalSettings)) return;
+                ReadSettingsFromConfig(newGlobalSettings);
                 _globalSettingsRowVersion = rowVersion;
                 GlobalSettingsChangeEventArgs gs_args = new GlobalSettingsChangeEventArgs(this._globalSettings, newGlobalSettings);
                 OnGlobalSettingsChanged(gs_args);
@@ -781,7 +784,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
                 if (LoadSettingsFromLocalWhenServiceOffline)
                 {
                     // When offline loading is on, a saved default-id file counts as connected.
-                    return File.Exists(GetSettingsFileName(GetAppId(), GetId(), GetVersion()));
+                    return File.Exists(GetSettingsFileName(GetAppId(), GetSettingsId(), GetVersion()));
                 }
                 return false;
             }

@@ -153,14 +153,17 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 		{
 			try
 			{
-				Icon appIcon = Icon.ExtractAssociatedIcon( this.GetType().Assembly.Location );
-				var bytes = new byte[] { };
-				using ( var stream = new MemoryStream() )
+				using ( Icon appIcon = Icon.ExtractAssociatedIcon( this.GetType().Assembly.Location ) )
 				{
-					appIcon.ToBitmap().Save( stream, ImageFormat.Png );
-					bytes = stream.ToArray();
+					var bytes = new byte[] { };
+					using ( var bitmap = appIcon.ToBitmap() )
+					using ( var stream = new MemoryStream() )
+					{
+						bitmap.Save( stream, ImageFormat.Png );
+						bytes = stream.ToArray();
+					}
+					return bytes;
 				}
-				return bytes;
 			}
 			catch ( Exception ex )
 			{
