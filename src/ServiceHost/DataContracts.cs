@@ -1160,4 +1160,334 @@ namespace ZENMETRA.Services.Settings.Contracts.ServiceHost {
             this.PingResult = PingResult;
         }
     }
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NSettingsDescriptionAttribute", Namespace="http://www.vendor.example/ZENMETRA/")]
+    [System.SerializableAttribute()]
+    public class NSettingsDescriptionAttribute : ZENMETRA.Services.Settings.Contracts.ServiceHost.Attribute {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DescriptionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<ZENMETRA.Services.Settings.Contracts.ServiceHost.LanguageTypeEnum> LanguageTypeField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<ZENMETRA.Services.Settings.Contracts.ServiceHost.LanguageTypeEnum> LanguageType {
+            get {
+                return this.LanguageTypeField;
+            }
+            set {
+                if ((this.LanguageTypeField.Equals(value) != true)) {
+                    this.LanguageTypeField = value;
+                    this.RaisePropertyChanged("LanguageType");
+                }
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NSettingsDisplayNameAttribute", Namespace="http://www.vendor.example/ZENMETRA/")]
+    [System.SerializableAttribute()]
+    public class NSettingsDisplayNameAttribute : ZENMETRA.Services.Settings.Contracts.ServiceHost.Attribute {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DisplayNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<ZENMETRA.Services.Settings.Contracts.ServiceHost.LanguageTypeEnum> LanguageTypeField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayName {
+            get {
+                return this.DisplayNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DisplayNameField, value) != true)) {
+                    this.DisplayNameField = value;
+                    this.RaisePropertyChanged("DisplayName");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<ZENMETRA.Services.Settings.Contracts.ServiceHost.LanguageTypeEnum> LanguageType {
+            get {
+                return this.LanguageTypeField;
+            }
+            set {
+                if ((this.LanguageTypeField.Equals(value) != true)) {
+                    this.LanguageTypeField = value;
+                    this.RaisePropertyChanged("LanguageType");
+                }
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Attribute", Namespace="http://schemas.datacontract.org/2004/07/System")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZENMETRA.Services.Settings.Contracts.ServiceHost.NSettingsCategoryAttribute))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZENMETRA.Services.Settings.Contracts.ServiceHost.NSettingsDescriptionAttribute))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZENMETRA.Services.Settings.Contracts.ServiceHost.NSettingsDisplayNameAttribute))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZENMETRA.Services.Settings.Contracts.ServiceHost.NSettingAttribute))]
+    [System.SerializableAttribute()]
+    public class Attribute : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SearchSettingsRequest", Namespace="http://www.vendor.example/ZENMETRA/Services/SettingsManager/")]
+    [System.SerializableAttribute()]
+    public class SearchSettingsRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Guid[] AppIdListField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DisplayNameSubstringField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string GroupNameSubstringField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdSubstringField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<bool> IsVisibleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int PageNumberField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int PageSizeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VersionSubstringField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid[] AppIdList {
+            get {
+                return this.AppIdListField;
+            }
+            set {
+                if ((this.AppIdListField != value)) {
+                    this.AppIdListField = value;
+                    this.RaisePropertyChanged("AppIdList");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayNameSubstring {
+            get {
+                return this.DisplayNameSubstringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DisplayNameSubstringField, value) != true)) {
+                    this.DisplayNameSubstringField = value;
+                    this.RaisePropertyChanged("DisplayNameSubstring");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string GroupNameSubstring {
+            get {
+                return this.GroupNameSubstringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.GroupNameSubstringField, value) != true)) {
+                    this.GroupNameSubstringField = value;
+                    this.RaisePropertyChanged("GroupNameSubstring");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdSubstring {
+            get {
+                return this.IdSubstringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IdSubstringField, value) != true)) {
+                    this.IdSubstringField = value;
+                    this.RaisePropertyChanged("IdSubstring");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<bool> IsVisible {
+            get {
+                return this.IsVisibleField;
+            }
+            set {
+                if ((this.IsVisibleField.Equals(value) != true)) {
+                    this.IsVisibleField = value;
+                    this.RaisePropertyChanged("IsVisible");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int PageNumber {
+            get {
+                return this.PageNumberField;
+            }
+            set {
+                if ((this.PageNumberField.Equals(value) != true)) {
+                    this.PageNumberField = value;
+                    this.RaisePropertyChanged("PageNumber");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int PageSize {
+            get {
+                return this.PageSizeField;
+            }
+            set {
+                if ((this.PageSizeField.Equals(value) != true)) {
+                    this.PageSizeField = value;
+                    this.RaisePropertyChanged("PageSize");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string VersionSubstring {
+            get {
+                return this.VersionSubstringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VersionSubstringField, value) != true)) {
+                    this.VersionSubstringField = value;
+                    this.RaisePropertyChanged("VersionSubstring");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CheckServiceStatusRequest", Namespace="http://www.vendor.example/ZENMETRA/Services/SettingsManager/")]
+    [System.SerializableAttribute()]
+    public class CheckServiceStatusRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ServiceAddressField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZENMETRA.Services.Settings.Contracts.ServiceHost.ServiceBindingTypes ServiceBindingTypeField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ServiceAddress {
+            get {
+                return this.ServiceAddressField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ServiceAddressField, value) != true)) {
+                    this.ServiceAddressField = value;
+                    this.RaisePropertyChanged("ServiceAddress");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public ZENMETRA.Services.Settings.Contracts.ServiceHost.ServiceBindingTypes ServiceBindingType {
+            get {
+                return this.ServiceBindingTypeField;
+            }
+            set {
+                if ((this.ServiceBindingTypeField.Equals(value) != true)) {
+                    this.ServiceBindingTypeField = value;
+                    this.RaisePropertyChanged("ServiceBindingType");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
