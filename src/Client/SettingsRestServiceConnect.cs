@@ -35,10 +35,10 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
                 return _endPointAddress;
             }
 
-            var spAddr = NAppSettings.ReadSetting<string>(StringConstants.SettingsRestServiceAddr, string.Empty);
+            var address = NAppSettings.ReadSetting<string>(StringConstants.SettingsRestServiceAddr, string.Empty);
 
-            if (spAddr.Assigned())
-                return spAddr;
+            if (address.Assigned())
+                return address;
 
             // Missing base or suffix settings still yield an address made of slashes and the
             // version, not an error.

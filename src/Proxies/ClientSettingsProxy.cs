@@ -149,11 +149,11 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 
         protected string GetSettingsId()
         {
-            string preffix = NAppSettings.ReadSetting(idPrefix, string.Empty);
+            string prefix = NAppSettings.ReadSetting(idPrefix, string.Empty);
             string suffix = NAppSettings.ReadSetting(idSuffix, string.Empty);
             // Prefix first and suffix last, as in GetVersion. With IdPrefix "B", GetId() "x" and
             // IdSuffix "A", the id is "BxA".
-            return string.Format(versionFormat, preffix, GetId(), suffix);
+            return string.Format(versionFormat, prefix, GetId(), suffix);
         }
 
         public virtual string GetVersion()
@@ -591,10 +591,10 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
                 {
                     key = settingAttribute.SerializeName;
                 }
-                var o = NAppSettings.ReadSetting(key, "");
+                var value = NAppSettings.ReadSetting(key, "");
                 // Only a missing entry is skipped; an empty string still reaches conversion, which
                 // may throw for non-string types.
-                if (CommonExtensions.NotAssigned(o)) continue;
+                if (CommonExtensions.NotAssigned(value)) continue;
                 propType = prop.PropertyType;
                 if (propType.IsGenericType && propType.GetGenericTypeDefinition() == typeof(Nullable<>))
                 {
@@ -604,11 +604,11 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
                 if (propType.IsEnum)
                 {
                     // Enum names are case-sensitive here, and numeric strings also parse.
-                    prop.SetValue(instance, Enum.Parse(propType, o.ToString()), null);
+                    prop.SetValue(instance, Enum.Parse(propType, value.ToString()), null);
                 }
                 else
                 {
-                    prop.SetValue(instance, Convert.ChangeType(o, propType), null);
+                    prop.SetValue(instance, Convert.ChangeType(value, propType), null);
                 }
             }
         }

@@ -69,9 +69,9 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 					}
 				}
 				#region Global Ayarlarý - Save, ya da update edilecek
-				byte[] hashCode;
+				byte[] rowVersion;
 				SettingsLocationType locationType;
-				var globalSettings = Internal_GetGlobalSettings( out hashCode, out locationType );
+				var globalSettings = Internal_GetGlobalSettings( out rowVersion, out locationType );
 				SaveSettingsResponse response = null;
 				if ( globalSettings.NotAssigned() )
 				{
@@ -96,7 +96,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 				#endregion
 
 				#region Uygulama Ayarlarý - Save, ya da update edilecek
-				var appSettings = Internal_GetAppSettings( id, out hashCode, out locationType );
+				var appSettings = Internal_GetAppSettings( id, out rowVersion, out locationType );
 
 				if ( appSettings.NotAssigned() )
 				{
@@ -209,7 +209,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 
 				var location = Path.GetDirectoryName( new Uri( Assembly.GetExecutingAssembly().GetName().CodeBase ).LocalPath );
 
-				List<FormLibraryDTO> relatedResourceDLLName = new List<FormLibraryDTO>();
+				List<FormLibraryDTO> relatedResourceDLLs = new List<FormLibraryDTO>();
 
 				foreach ( Common.Localization.LanguageTypeEnum lang in Enum.GetValues( typeof( Common.Localization.LanguageTypeEnum ) ) )
 				{
@@ -218,20 +218,20 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 						continue;
 					foreach ( var item in formLibraries )
 					{
-						var reletedDLL = string.Format( "{0}\\{1}", cultureNameAttr.Extension, item.FileName.Replace( ".dll", ".resources.dll" ) );
-						var path = string.Format( "{0}\\{1}", location, reletedDLL );
+						var relatedDLL = string.Format( "{0}\\{1}", cultureNameAttr.Extension, item.FileName.Replace( ".dll", ".resources.dll" ) );
+						var path = string.Format( "{0}\\{1}", location, relatedDLL );
 						if ( File.Exists( path ) )
 						{
-							relatedResourceDLLName.Add( new FormLibraryDTO()
+							relatedResourceDLLs.Add( new FormLibraryDTO()
 							{
-								FileName = reletedDLL,
+								FileName = relatedDLL,
 								FileContent = File.ReadAllBytes( path )
 							} );
 						}
 					}
 				}
 
-				return formLibraries.Concat( relatedResourceDLLName ).ToList();
+				return formLibraries.Concat( relatedResourceDLLs ).ToList();
 			}
 			catch ( Exception ex )
 			{
@@ -333,11 +333,11 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 
 		private string GetDisplayName( Type tp )
 		{
-			string groupName = tp.Name;
+			string displayName = tp.Name;
 			var display = tp.GetCustomAttribute<System.ComponentModel.DisplayNameAttribute>();//Ayar Tipi için yazılacak değer
 			if ( display.Assigned() )
-				groupName = display.DisplayName;
-			return GetCustomDisplayName( groupName );
+				displayName = display.DisplayName;
+			return GetCustomDisplayName( displayName );
 		}
 
 		private string GetGroupName( Type tp )
