@@ -34,9 +34,9 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
             if (_endPointAddress != null && _endPointAddress.Length>0) return _endPointAddress;
             // A full address in SettingsServiceAddr is used as is, so the base, version and suffix
             // parts are only read when it is not assigned.
-            string endPoint = NAppSettings.ReadSetting("SettingsServiceAddr", string.Empty);
+            string endPoint = NAppSettings.ReadSetting(StringConstants.SettingsServiceAddr, string.Empty);
             if (endPoint.Assigned()) return endPoint;
-            return string.Format("{0}/{1}/{2}", NAppSettings.ReadSetting("SettingsServiceBaseAddr", string.Empty), CommonExtensions.GetZENMETRAVersionServiceStr(), NAppSettings.ReadSetting("SettingsServiceSuffixAddr", string.Empty));
+            return string.Format(StringConstants.SettingsServiceAddrFormat, NAppSettings.ReadSetting(StringConstants.SettingsServiceBaseAddr, string.Empty), CommonExtensions.GetZENMETRAVersionServiceStr(), NAppSettings.ReadSetting(StringConstants.SettingsServiceSuffixAddr, string.Empty));
         }
 		
         protected override string Msg_EndPointNotFoundException()

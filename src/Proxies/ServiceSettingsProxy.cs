@@ -1,6 +1,7 @@
 using ZENMETRA.Common.Types.Patterns;
 using ZENMETRA.Common.Utils.Diagnostics.Tracing;
 using ZENMETRA.Common.Utils.Extensions;
+using ZENMETRA.Services.Settings.Contracts.Constants;
 using ZENMETRA.Services.Settings.Contracts.Generators;
 using ZENMETRA.Services.Settings.Contracts.ServiceHost;
 using System;
@@ -342,7 +343,7 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 
 		private string GetGroupName( Type tp )
 		{
-			string groupName = "Diğer";
+			string groupName = StringConstants.Diger;
 			var cat = tp.GetCustomAttribute<System.ComponentModel.CategoryAttribute>();//Ayar Tipi için yazılacak değer
 			if ( cat.Assigned() )
 				groupName = cat.Category;
