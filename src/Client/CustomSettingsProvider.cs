@@ -393,12 +393,10 @@ namespace ZENMETRA.Services.Settings.Contracts.Client
 
         public SettingsServiceSettingsResponse GetSettingsServiceSettings()
         {
-            SettingsServiceSettings settings = new SettingsServiceSettings();
-
             return new SettingsServiceSettingsResponse
             {
                 CallStatus = NServiceCallStatus.OK,
-                Settings = settings
+                Settings = new SettingsServiceSettings()
             };
         }
 

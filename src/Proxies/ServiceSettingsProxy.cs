@@ -156,14 +156,12 @@ namespace ZENMETRA.Services.Settings.Contracts.Proxies
 			{
 				using ( Icon appIcon = Icon.ExtractAssociatedIcon( this.GetType().Assembly.Location ) )
 				{
-					var bytes = new byte[] { };
 					using ( var bitmap = appIcon.ToBitmap() )
 					using ( var stream = new MemoryStream() )
 					{
 						bitmap.Save( stream, ImageFormat.Png );
-						bytes = stream.ToArray();
+						return stream.ToArray();
 					}
-					return bytes;
 				}
 			}
 			catch ( Exception ex )
